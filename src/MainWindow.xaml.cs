@@ -12,7 +12,7 @@ namespace testl
         /// <summary>
         /// Starts at 0, matching the label's initial "Clicks: 0" text.
         /// </summary>
-        int conterint;
+        int clickCount;
 
 
         public MainWindow()
@@ -24,8 +24,8 @@ namespace testl
         private void Testi_Click(object sender, EventArgs e)
         {
             // Wraps to negative past int.MaxValue, since arithmetic is unchecked by default.
-            conterint++;
-            clicksc.Content = "Clicks: " + conterint;
+            clickCount++;
+            clicksc.Content = "Clicks: " + clickCount;
         }
     }
 }
